@@ -70,8 +70,10 @@ namespace WaveGenerator.Tests
 			Get<Button>(name).PerformClick();
 		}
 
-		// Clicks while a timer waits for the modal box (a MessageBox or a file dialog), hands it
-		// to the answer and closes it; returns the box's caption, or null where none came up.
+		// Clicks while a timer waits for the modal box (a MessageBox or a file dialog) and hands it
+		// to the answer, outside the tick so that a box the answer brings up is closed in turn, as
+		// is the box itself if the answer leaves it open. Returns the caption of the box, or null
+		// where none came up.
 		protected string Click(string name, Action<Form> answer)
 		{
 			string caption = null;
@@ -79,20 +81,22 @@ namespace WaveGenerator.Tests
 			timer.Interval = 200;
 			timer.Tick += delegate
 			{
-				foreach (Form f in Application.OpenForms)
+				Form box = Application.OpenForms[Application.OpenForms.Count - 1];
+				if (!(box is WaveGenerator) && box.Visible)
 				{
-					if (!(f is WaveGenerator) && f.Visible)
+					if (caption == null)
 					{
-						timer.Stop();
-						caption = f.Text;
-						answer(f);
-						return;
+						caption = box.Text;
+						box.BeginInvoke(answer, box);
+					}
+					else
+					{
+						box.Close();
 					}
 				}
 			};
 			timer.Start();
 			Click(name);
-			Pump(300);
 			timer.Stop();
 			return caption;
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using NUnit.Framework;
@@ -60,7 +61,7 @@ namespace WaveGenerator.Tests
 			Open();
 			Set("num_vol_a", 1.024m);
 			Set("num_vol_b", 49);
-			Click("btn_vol_correction_save", f => Choose(f, file));
+			ClickChoosing("btn_vol_correction_save", "saveFileDialog1", "calibration.xml");
 			XmlDocument xml = new XmlDocument();
 			xml.Load(file);
 			Assert.AreEqual("1.024", xml.SelectSingleNode("//CALIBRATION_A").InnerText);
@@ -68,7 +69,7 @@ namespace WaveGenerator.Tests
 			CloseForm();
 
 			Open();
-			Click("btn_vol_correction_read", f => Choose(f, file));
+			ClickChoosing("btn_vol_correction_read", "openFileDialog1", "calibration.xml");
 			Assert.AreEqual(1.024m, Get<NumericUpDown>("num_vol_a").Value);
 			Assert.AreEqual(49m, Get<NumericUpDown>("num_vol_b").Value);
 		}
@@ -115,19 +116,25 @@ namespace WaveGenerator.Tests
 			Assert.AreEqual("COM3", Get<ComboBox>("cmbbx_port").Text);
 		}
 
-		// Types the path into the file dialog's name box, which stands beside its accept button,
-		// and accepts it.
-		static void Choose(Form dialog, string path)
+		// Clicks, then types the file name into the file dialog's name box, beside its accept
+		// button, and accepts it. The dialog opens in the working directory (Mono's would open in
+		// the folder it used last, which an earlier test has removed).
+		void ClickChoosing(string button, string dialog, string name)
 		{
-			Control accept = (Control)dialog.AcceptButton;
-			foreach (Control c in dialog.Controls)
+			((FileDialog)typeof(WaveGenerator).GetField(dialog, BindingFlags.NonPublic | BindingFlags.Instance)
+				.GetValue(form)).InitialDirectory = dir;
+			Click(button, delegate (Form box)
 			{
-				if (c is ComboBox && c.Top == accept.Top)
+				Control accept = (Control)box.AcceptButton;
+				foreach (Control c in box.Controls)
 				{
-					c.Text = path;
+					if (c is ComboBox && c.Top == accept.Top)
+					{
+						c.Text = name;
+					}
 				}
-			}
-			dialog.AcceptButton.PerformClick();
+				box.AcceptButton.PerformClick();
+			});
 		}
 	}
 }
