@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -16,6 +17,7 @@ namespace WaveGenerator.Tests
 		protected WaveGenerator form;
 		private string old_dir;
 		private readonly List<WaveGenerator> forms = new List<WaveGenerator>();
+		private Process device;
 
 		[SetUp]
 		public void MakeDirectory()
@@ -34,6 +36,12 @@ namespace WaveGenerator.Tests
 				f.Close();
 			}
 			forms.Clear();
+			if (device != null)
+			{
+				device.Kill();
+				device.WaitForExit();
+				device = null;
+			}
 			Environment.CurrentDirectory = old_dir;
 			Directory.Delete(dir, true);
 		}
@@ -53,6 +61,27 @@ namespace WaveGenerator.Tests
 		{
 			form.Close();
 			forms.Remove(form);
+		}
+
+		// Starts the device's stand-in (stubs/device) in the working directory, as COM1.
+		protected void StartDevice()
+		{
+			string stubs = Path.Combine(Path.GetDirectoryName(typeof(FormHelper).Assembly.Location), "../../../stubs");
+			ProcessStartInfo info = new ProcessStartInfo(Path.Combine(stubs, "device"));
+			info.WorkingDirectory = dir;
+			info.UseShellExecute = false;
+			device = Process.Start(info);
+			for (int i = 0; i < 50 && !File.Exists(Path.Combine(dir, "COM1")); i++)
+			{
+				Pump(100);
+			}
+		}
+
+		// What the device has received so far.
+		protected string DeviceLog()
+		{
+			Pump(200);
+			return File.ReadAllText(Path.Combine(dir, "device.log"));
 		}
 
 		protected T Get<T>(string name) where T : Control
