@@ -47,13 +47,12 @@ namespace WaveGenerator.Tests
 		}
 
 		// Starts a form in the working directory, as the program does.
-		protected WaveGenerator Open()
+		protected void Open()
 		{
 			form = new WaveGenerator();
 			forms.Add(form);
 			form.Show();
 			Pump(100);
-			return form;
 		}
 
 		// Closes the form as a user would, which saves its settings.
