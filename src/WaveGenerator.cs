@@ -438,9 +438,17 @@ namespace WaveGenerator
 
 				wave_type_set_val = cmbbx_wave_type.SelectedIndex;
 
-				// The voltage sent is the calibrated value a*X+b, truncated toward zero. For
-				// example, X=1000, a=1.0240 and b=49 give 1073.
+				// The voltage sent is the calibrated value a*X+b, clamped to 0 to 5000 and
+				// truncated toward zero. For example, X=1000, a=1.0240 and b=49 give 1073.
 				dummy = (double)num_set_volt.Value * (double)num_vol_a.Value + (double)num_vol_b.Value;
+				if ( dummy < VOLT_SET_VAL_MIN )
+				{
+					dummy = VOLT_SET_VAL_MIN;
+				}
+				else if ( dummy > VOLT_SET_VAL_MAX )
+				{
+					dummy = VOLT_SET_VAL_MAX;
+				}
 				dc_volt_temp = (int)dummy;
 				dc_volt_set_val = dc_volt_temp;
 

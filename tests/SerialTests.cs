@@ -60,6 +60,14 @@ namespace WaveGenerator.Tests
 			Set("num_vol_b", 49);
 			Click("btn_serial_send2");
 			Assert.AreEqual("SN0123456721073E", DeviceLog());
+
+			Set("num_set_volt", 4000);
+			Set("num_vol_a", 2);
+			Click("btn_serial_send2");
+			Set("num_set_volt", 0);
+			Set("num_vol_b", -49);
+			Click("btn_serial_send2");
+			Assert.AreEqual("SN0123456721073ESN0123456725000ESN0123456720000E", DeviceLog());
 		}
 
 		[Test]
