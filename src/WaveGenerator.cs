@@ -325,6 +325,13 @@ namespace WaveGenerator
 					// ポートクローズ
 					serialPort1.Close();
 
+					// 定周繰り返し・出力電圧スイープ停止
+					if ( freq_manual_loop_set_flag == true )
+					{
+						btn_serial_send2_Click(sender, e);
+					}
+					volt_sweep_stop();
+
 					// ボタン制御
 					btn_serial_open.Enabled = true;
 					btn_serial_close.Enabled = false;
