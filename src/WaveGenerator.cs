@@ -853,6 +853,7 @@ namespace WaveGenerator
 			}
 			catch
 			{
+				setting_val_input_disabled = false;
 			}
 		}
 
