@@ -392,14 +392,13 @@ namespace WaveGenerator
 
 					// 8桁
 					command[ 2] = (Byte)(0x30 + ((p_freq_val%100000000) / 10000000)&0xFF);
-					// FREQ_MANUAL_LOOP_SEND_INTERVAL is 1000 and serves here only as the thousands
-					// divisor. For example, 1234567 Hz is sent as "01234567". Only the low 8
-					// decimal places are sent, which covers FREQ_SET_VAL_MAX (20000000).
+					// For example, 1234567 Hz is sent as "01234567". Only the low 8 decimal places
+					// are sent, which covers FREQ_SET_VAL_MAX (20000000).
 					command[ 3] = (Byte)(0x30 + ((p_freq_val%10000000)/1000000)&0xFF);
                     command[4] = (Byte)(0x30 + ((p_freq_val % 1000000) / 100000) & 0xFF);
                     command[5] = (Byte)(0x30 + ((p_freq_val % 100000) / 10000) & 0xFF);
-                    command[6] = (Byte)(0x30 + ((p_freq_val % 10000) / FREQ_MANUAL_LOOP_SEND_INTERVAL) & 0xFF);
-                    command[7] = (Byte)(0x30 + ((p_freq_val % FREQ_MANUAL_LOOP_SEND_INTERVAL) / 100) & 0xFF);
+                    command[6] = (Byte)(0x30 + ((p_freq_val % 10000) / 1000) & 0xFF);
+                    command[7] = (Byte)(0x30 + ((p_freq_val % 1000) / 100) & 0xFF);
                     command[8] = (Byte)(0x30 + ((p_freq_val % 100) / 10) & 0xFF);
                     command[9] = (Byte)(0x30 + ((p_freq_val % 10) / 1) & 0xFF);
 
@@ -409,11 +408,11 @@ namespace WaveGenerator
 					command[10] = (Byte)(0x30 + (p_wave_type) & 0xFF);
 
                     // 4桁
-					command[11] = (Byte)(0x30 + ((p_dc_volt % 10000) / FREQ_MANUAL_LOOP_SEND_INTERVAL) & 0xFF);
+					command[11] = (Byte)(0x30 + ((p_dc_volt % 10000) / 1000) & 0xFF);
                     // The voltage field holds only the low 4 decimal places. For example, 2048 is
                     // sent as "2048", and 12345 would be sent as "2345". A negative value gives
                     // bytes below '0'.
-                    command[12] = (Byte)(0x30 + ((p_dc_volt % FREQ_MANUAL_LOOP_SEND_INTERVAL) / 100) & 0xFF);
+                    command[12] = (Byte)(0x30 + ((p_dc_volt % 1000) / 100) & 0xFF);
                     command[13] = (Byte)(0x30 + ((p_dc_volt % 100) / 10) & 0xFF);
                     command[14] = (Byte)(0x30 + ((p_dc_volt % 10) / 1) & 0xFF);
 
@@ -527,8 +526,8 @@ namespace WaveGenerator
 					command[3] = (Byte)(0x30 + ((p_start_freq_val % 10000000) / 1000000) & 0xFF);
                     command[4] = (Byte)(0x30 + ((p_start_freq_val % 1000000) / 100000) & 0xFF);
                     command[5] = (Byte)(0x30 + ((p_start_freq_val % 100000) / 10000) & 0xFF);
-                    command[6] = (Byte)(0x30 + ((p_start_freq_val % 10000) / FREQ_MANUAL_LOOP_SEND_INTERVAL) & 0xFF);
-                    command[7] = (Byte)(0x30 + ((p_start_freq_val % FREQ_MANUAL_LOOP_SEND_INTERVAL) / 100) & 0xFF);
+                    command[6] = (Byte)(0x30 + ((p_start_freq_val % 10000) / 1000) & 0xFF);
+                    command[7] = (Byte)(0x30 + ((p_start_freq_val % 1000) / 100) & 0xFF);
                     command[8] = (Byte)(0x30 + ((p_start_freq_val % 100) / 10) & 0xFF);
                     command[9] = (Byte)(0x30 + ((p_start_freq_val % 10) / 1) & 0xFF);
 
@@ -537,8 +536,8 @@ namespace WaveGenerator
 					command[11] = (Byte)(0x30 + ((p_stop_freq_val % 10000000) / 1000000) & 0xFF);
                     command[12] = (Byte)(0x30 + ((p_stop_freq_val % 1000000) / 100000) & 0xFF);
                     command[13] = (Byte)(0x30 + ((p_stop_freq_val % 100000) / 10000) & 0xFF);
-                    command[14] = (Byte)(0x30 + ((p_stop_freq_val % 10000) / FREQ_MANUAL_LOOP_SEND_INTERVAL) & 0xFF);
-                    command[15] = (Byte)(0x30 + ((p_stop_freq_val % FREQ_MANUAL_LOOP_SEND_INTERVAL) / 100) & 0xFF);
+                    command[14] = (Byte)(0x30 + ((p_stop_freq_val % 10000) / 1000) & 0xFF);
+                    command[15] = (Byte)(0x30 + ((p_stop_freq_val % 1000) / 100) & 0xFF);
                     command[16] = (Byte)(0x30 + ((p_stop_freq_val % 100) / 10) & 0xFF);
                     command[17] = (Byte)(0x30 + ((p_stop_freq_val % 10) / 1) & 0xFF);
 
@@ -546,10 +545,10 @@ namespace WaveGenerator
 					command[18] = (Byte)(0x30 + (p_freq_step) & 0xFF);
 
 					// 間隔時間
-                    command[19] = (Byte)(0x30 + ((p_interval_time % 10000) / FREQ_MANUAL_LOOP_SEND_INTERVAL) & 0xFF);
+                    command[19] = (Byte)(0x30 + ((p_interval_time % 10000) / 1000) & 0xFF);
                     // The interval is limited to 10 to 999 ms by num_interval_time, so the leading
                     // digit of this field is always '0' from the UI.
-                    command[20] = (Byte)(0x30 + ((p_interval_time % FREQ_MANUAL_LOOP_SEND_INTERVAL) / 100) & 0xFF);
+                    command[20] = (Byte)(0x30 + ((p_interval_time % 1000) / 100) & 0xFF);
                     command[21] = (Byte)(0x30 + ((p_interval_time % 100) / 10) & 0xFF);
                     command[22] = (Byte)(0x30 + ((p_interval_time % 10) / 1) & 0xFF);
 
