@@ -155,13 +155,13 @@ namespace WaveGenerator
 
 				for ( int wave_type = 0; wave_type < WAVE_TYPE_SELECT_DATA.Length; wave_type++ )
 				{
-					cmbbx_wave_type.Items.Add( WAVE_TYPE_SELECT_DATA[wave_type].ToString() );
+					cmbbx_wave_type.Items.Add( WAVE_TYPE_SELECT_DATA[wave_type] );
 				}
 				cmbbx_wave_type.SelectedIndex = WAVE_TYPE_SINE_WAVE;
 
 				for ( int sweep_freq_step_val = 0; sweep_freq_step_val < FREQ_STEP_TYPE_SELECT_DATA.Length; sweep_freq_step_val++ )
 				{
-					cmbbx_freq_step.Items.Add(FREQ_STEP_TYPE_SELECT_DATA[sweep_freq_step_val].ToString());
+					cmbbx_freq_step.Items.Add(FREQ_STEP_TYPE_SELECT_DATA[sweep_freq_step_val]);
 				}
 				cmbbx_freq_step.SelectedIndex = FREQ_STEP_TYPE_10;
 
@@ -232,9 +232,6 @@ namespace WaveGenerator
 		{
 			bool err = false;
 
-			// コマンド定義
-			byte[] command = new byte[16];
-
 			try
 			{
 				// ポートクローズ確認
@@ -250,7 +247,7 @@ namespace WaveGenerator
 						// The combo box holds the strings of this array in the same order, so the
 						// index maps directly to a baud rate. Any other index is reported as a
 						// settings error.
-						serialPort1.BaudRate = (int)baud_rate_select_datas[cmbbx_baudrate.SelectedIndex];
+						serialPort1.BaudRate = baud_rate_select_datas[cmbbx_baudrate.SelectedIndex];
 					}
 					else
 					{
@@ -355,9 +352,6 @@ namespace WaveGenerator
 		// 設定出力
         private void btn_serial_send1_Click(object sender, EventArgs e)
 		{
-			// コマンド定義
-			byte[] command = new byte[16];
-
 			try
 			{
 				// ポートオープン確認
@@ -435,12 +429,9 @@ namespace WaveGenerator
 		{
 			try
 			{
-				int disp_freq_temp;
-				int dc_volt_temp;
 				double dummy;
 				// 送信値を生成
-				disp_freq_temp = (int)num_set_freq.Value;
-				freq_manual_set_freq_val = disp_freq_temp;
+				freq_manual_set_freq_val = (int)num_set_freq.Value;
 
 				wave_type_set_val = cmbbx_wave_type.SelectedIndex;
 
@@ -455,8 +446,7 @@ namespace WaveGenerator
 				{
 					dummy = VOLT_SET_VAL_MAX;
 				}
-				dc_volt_temp = (int)dummy;
-				dc_volt_set_val = dc_volt_temp;
+				dc_volt_set_val = (int)dummy;
 
 				// ループフラグON	→	OFF
 				if ( freq_manual_loop_set_flag == true )
@@ -792,11 +782,9 @@ namespace WaveGenerator
 
 						fs = new FileStream(file_name, FileMode.Open);
 
-						SettingVal temp = (SettingVal)ser.Deserialize(fs);
-
 						// mySettingVal is replaced only after a full deserialize succeeds. A
 						// partial read leaves the previous settings untouched.
-						mySettingVal = temp;
+						mySettingVal = (SettingVal)ser.Deserialize(fs);
 						ret = 0;
 					}
 					catch
@@ -919,14 +907,9 @@ namespace WaveGenerator
 			{
 				double	jissoku_dou;
 
-				double	a_val = 0.0;
-				double	b_val = 0.0;
 				double	input_data = 0.0;
 				double	tmp_val = 0.0;
 
-				// 現在の校正値
-				a_val = (double)num_vol_a.Value;
-				b_val = (double)num_vol_b.Value;
 				// 実際値
 				jissoku_dou = (double)num_vol_jissoku_val.Value;
 				// 印加電圧
@@ -975,17 +958,11 @@ namespace WaveGenerator
 			{
 				double	jissoku_dou;
 
-				double	a_val = 0.0;
-				double	b_val = 0.0;
 				double	input_data = 0.0;
 				double	tmp_val = 0.0;
 				double	tmp_val2 = 0.0;
 				double	tmp_val3 = 0.0;
 
-
-				// 現在の校正値
-				a_val = (double)num_vol_a.Value;
-				b_val = (double)num_vol_b.Value;
 
 				// 実際値
 				jissoku_dou = (double)num_vol_jissoku_val.Value;
@@ -1035,7 +1012,6 @@ namespace WaveGenerator
 		/* 出力電圧checker 校正式読み込み */
 		private void btn_vol_correction_read_Click(object sender, EventArgs e)
 		{
-			CorrectionVal mySettingCorreVal = new CorrectionVal();
 			try
 			{
 				openFileDialog1.Title = "Open...";
@@ -1063,7 +1039,6 @@ namespace WaveGenerator
 		/* 出力電圧checker 校正式保存 */
 		private void btn_vol_correction_save_Click(object sender, EventArgs e)
 		{
-			CorrectionVal mySettingCorreVal = new CorrectionVal();
 			try
 			{
 				saveFileDialog1.Title = "Save As...";
@@ -1232,7 +1207,6 @@ namespace WaveGenerator
 				disp_data = (input_data * a_val) + b_val;
 
 				// 画面表示用文字型へ変換
-				disp_val = "";
 				disp_val = string.Format("{0:0}", disp_data);
 
 				// 画面へ表示
