@@ -429,7 +429,7 @@ namespace WaveGenerator
 		{
 			try
 			{
-				double dummy;
+				double volt_dou;
 				// 送信値を生成
 				freq_manual_set_freq_val = (int)num_set_freq.Value;
 
@@ -437,16 +437,16 @@ namespace WaveGenerator
 
 				// The voltage sent is the calibrated value a*X+b, clamped to 0 to 5000 and
 				// truncated toward zero. For example, X=1000, a=1.0240 and b=49 give 1073.
-				dummy = (double)num_set_volt.Value * (double)num_vol_a.Value + (double)num_vol_b.Value;
-				if ( dummy < VOLT_SET_VAL_MIN )
+				volt_dou = (double)num_set_volt.Value * (double)num_vol_a.Value + (double)num_vol_b.Value;
+				if ( volt_dou < VOLT_SET_VAL_MIN )
 				{
-					dummy = VOLT_SET_VAL_MIN;
+					volt_dou = VOLT_SET_VAL_MIN;
 				}
-				else if ( dummy > VOLT_SET_VAL_MAX )
+				else if ( volt_dou > VOLT_SET_VAL_MAX )
 				{
-					dummy = VOLT_SET_VAL_MAX;
+					volt_dou = VOLT_SET_VAL_MAX;
 				}
-				dc_volt_set_val = (int)dummy;
+				dc_volt_set_val = (int)volt_dou;
 
 				// ループフラグON	→	OFF
 				if ( freq_manual_loop_set_flag == true )
