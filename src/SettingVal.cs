@@ -52,7 +52,7 @@ namespace WaveGenerator
             {
                 Com_Port_No = 0;
                 Fix_Freq = 1000;
-                Wave_Type = 0; //0: Sine, 1:Square
+                Wave_Type = 0; //0: Sine, 1: Sine+Square, 2: Triangle
                 DC_Volt = 2048;
                 Start_Freq = 1000;
                 Stop_Freq = 10000;
@@ -83,7 +83,7 @@ namespace WaveGenerator
             {
                 Com_Port_No = 0;
                 Fix_Freq = 1000;
-                Wave_Type = 0; //0: Sine, 1:Square
+                Wave_Type = 0; //0: Sine, 1: Sine+Square, 2: Triangle
                 DC_Volt = 2048;
                 Start_Freq = 1000;
                 Stop_Freq = 10000;
